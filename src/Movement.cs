@@ -1,0 +1,12 @@
+using UnityEngine;
+
+[System.Serializable]
+public class Movement : MonoBehaviour {
+
+	/// <summary>
+	/// Unity never calls Main by itself, so this runs only when invoked.
+	/// </summary>
+	public virtual void Main() {
+	}
+	
+}
