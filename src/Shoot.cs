@@ -2,6 +2,7 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class Shoot : MonoBehaviour {
+	public GameObject Laser;
 
 	public virtual void Start() { 
 		// Components are added once here, so every later copy of Laser carries them.
