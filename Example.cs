@@ -1,13 +1,12 @@
 using UnityEngine;
 
-// Does Unity's part: makes the objects, calls Start once, then Update once a frame.
 public static class Example {
 	public static void Main(string[] args) {
 		Shoot shoot = new GameObject().AddComponent<Shoot>();
 		shoot.Laser = new GameObject();
 		shoot.Start();
-		foreach (string arg in args) {
-			Input.Axes["horizontal"] = float.Parse(arg);
+		foreach (string argument in args) {
+			Input.Axes["horizontal"] = float.Parse(argument);
 			shoot.Update();
 		}
 		foreach (GameObject gameObject in GameObject.Scene) {

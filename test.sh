@@ -1,5 +1,5 @@
 set -e
-out=$(dotnet run -- 1 0 -1)
-echo "$out"
-[ "$(echo "$out" | grep CapsuleCollider | grep MeshRenderer | grep Rigidbody | grep -c Light)" = 3 ]
+output=$(dotnet run -- 1 0 -1)
+echo "$output"
+[ "$(echo "$output" | grep CapsuleCollider | grep MeshRenderer | grep Rigidbody | grep -c Light)" = 3 ]
 echo "1 passed, 0 failed"
