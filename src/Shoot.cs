@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public partial class Shoot : MonoBehaviour {
+public class Shoot : MonoBehaviour {
 	public GameObject Laser;
 
 	public virtual void Start() { 
